@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 24)][Microsoft.VisualC.DebugInfoInPDB][Microsoft.VisualC.MiscellaneousBits(64)][System.Runtime.CompilerServices.NativeCppClass]
+internal unsafe struct TransactionIdentity
+{
+    public static unsafe void CopyFrom(TransactionIdentity* e, TransactionIdentity* p)
+    {
+        Module1.abv(e, p);
+    }
+
+    public static unsafe void Release(TransactionIdentity* e)
+    {
+        Module1.abu(e);
+    }
+
+    private long M_strName;
+}

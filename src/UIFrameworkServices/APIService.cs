@@ -1,0 +1,15 @@
+using UIFrameworkServices;
+
+namespace UIFrameworkServices
+{
+    /// <summary>
+    /// Placeholder service with no state or members.
+    /// </summary>
+    public class APIService
+    {
+        public APIService()
+        {
+            //intentionally left blank.
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+namespace UIFrameworkServices
+{
+    public class ApplicationFrameStatusBarService
+    {
+        /// <summary>
+        /// Always returns false whatever handle is passed.
+        /// </summary>
+        public static bool CancelHasOccured(IntPtr scopeInstance)
+        {
+            unsafe
+            {
+                IAtlErrCustom* pIAtlErrCustom = (IAtlErrCustom*)(void*)scopeInstance; ;
+
+            }
+            return false;
+        }
+
+        public static void FlushMsgQueue()
+        {
+        }
+    };
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+namespace UIFrameworkServices
+{
+    public partial class DialogBarService
+    {
+        /// <summary>
+        /// Resizes each named dialog bar that can be found; unknown names are skipped.
+        /// </summary>
+        public static unsafe void resizeDBar(List<String> arrDBars, bool bForceResize)
+        {
+            ADialogBarWrapper* pDialogBarAdapter;
+            foreach (string strDialogBar in arrDBars)
+            {
+                pDialogBarAdapter = findDialogBar(strDialogBar);
+                if (pDialogBarAdapter != null)
+                {
+                    Module1.zn((ADialogBar*)pDialogBarAdapter, bForceResize);
+                    *(sbyte*)Module1.nw = 1;
+                }
+
+            }
+        }
+    }
+}

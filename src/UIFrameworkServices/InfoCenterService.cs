@@ -1,0 +1,28 @@
+using System;
+using System.Windows;
+
+namespace UIFrameworkServices
+{
+    public class InfoCenterService
+    {
+        public static unsafe System.Drawing.Icon ProductIcon
+        {
+            get
+            {
+                ManageProduct* pProduct;
+                // Uses the cached product object when set, otherwise obtains one natively.
+                if (*(long*)Module1.nz != 0L)
+                {
+                    pProduct = *(ManageProduct**)Module1.nz;
+                }
+                else
+                {
+                    pProduct = Module1.abf();
+                }
+                System.IntPtr iconPtr = new System.IntPtr(Module1.abc(pProduct));
+                // The icon wraps the native handle rather than owning a copy.
+                return System.Drawing.Icon.FromHandle(iconPtr);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows;
+
+namespace UIFrameworkServices
+{
+    /// <summary>
+    /// Placeholder service with no state or members.
+    /// </summary>
+    public class QuickAccessToolBarService
+    {
+        public QuickAccessToolBarService()
+        {
+            // intentionally left blank.
+        }
+    }
+}

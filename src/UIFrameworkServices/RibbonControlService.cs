@@ -1,0 +1,16 @@
+namespace UIFrameworkServices
+{
+    /// <summary>
+    /// RibbonControlService to update ribbon status
+    /// </summary>
+    public class RibbonControlService
+    {
+        /// <summary>
+        /// update ribbon layout
+        /// </summary>
+        public static unsafe void updateLayout()
+        {
+            *(sbyte*)Module1.oc = 1;
+        }
+    }
+}

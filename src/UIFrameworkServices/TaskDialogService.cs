@@ -1,0 +1,13 @@
+namespace UIFrameworkServices
+{
+    /// <summary>
+    /// Placeholder service with no state or members.
+    /// </summary>
+    public class TaskDialogService
+    {
+        public TaskDialogService()
+        {
+            //intentionally left blank.
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace UIFrameworkServices
+{
+    public class UtilityService
+    {
+        public static bool isContentSearchSupported()
+        {
+            bool bDCSAvailable = false;
+            bDCSAvailable = Module1.yj();
+            return bDCSAvailable;
+        }
+
+        public static bool activateCtOnSelection()
+        {
+            // Reads a native option flag into a managed bool.
+            return Module1.aew(Module1.getOptions()) ? true : false;
+        }
+    }
+}
