@@ -21,5 +21,13 @@ namespace UIFrameworkServices
 
             }
         }
+
+        /// <summary>
+        /// The host's dialog bar registered under that name, or null when there is none.
+        /// </summary>
+        private static unsafe ADialogBarWrapper* findDialogBar(String strDialogBar)
+        {
+            return Module1.getDialogBar(strDialogBar);
+        }
     }
 }

@@ -20,5 +20,14 @@ namespace UIFrameworkServices
             return journalStr.Split(new char[] { ':' })[1];
         }
 
+        /// <summary>
+        /// Hands the command id to the native core, which runs the external command registered
+        /// under it.
+        /// </summary>
+        public static void executeExternalCommand(String commandId)
+        {
+            Module1.executeExternalCommand(commandId);
+        }
+
     }
 }

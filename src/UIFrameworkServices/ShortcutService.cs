@@ -25,5 +25,11 @@ namespace UIFrameworkServices
         {
             preRecomputeUIShortcuts(ShortcutType.e_HelpMenu);
         }   
+
+        //hand the UI part to the native shortcut manager, which recomputes its shortcuts
+        private static void preRecomputeUIShortcuts(ShortcutType type)
+        {
+            Module1.recomputeUIShortcuts(type);
+        }
     }
 }

@@ -78,5 +78,20 @@ namespace UIFrameworkServices
             // Uses the active native document; that may be null when no document is open.
             return getImageGenerator(new IntPtr(Module1.revitGetADocument()));
         }
+
+        /// <summary>
+        /// Get the preview image generator of a document; a zero document gives a generator holding
+        /// null.
+        /// </summary>
+        /// <returns>image generator</returns>
+        public static unsafe TypeSelectorImageGenerator getImageGenerator(IntPtr pDocument)
+        {
+            if (pDocument == IntPtr.Zero)
+            {
+                return TypeSelectorImageGenerator.create(IntPtr.Zero);
+            }
+            ADocument* pDoc = (ADocument*)pDocument.ToPointer();
+            return TypeSelectorImageGenerator.create(new IntPtr(Module1.getPreviewImageProvider(pDoc)));
+        }
     }
 }
