@@ -5,12 +5,12 @@ public unsafe struct AString
 {
     public static unsafe void CopyFrom(AString* e, AString* p)
     {
-        Module1.sk(e, p);
+        Module1.copyAString(e, p);
     }
 
     public static unsafe void Release(AString* e)
     {
-        Module1.wd(e);
+        Module1.releaseAString(e);
     }
 
     private long m_pBuffer;

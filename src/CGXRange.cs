@@ -5,7 +5,7 @@ internal unsafe struct CGXRange
 {
     public static unsafe void CopyFrom(CGXRange* e, CGXRange* p)
     {
-        Module1.acg(e, p);
+        Module1.copyCGXRange(e, p);
     }
 
     private int m_value;

@@ -5,7 +5,7 @@ internal unsafe struct ResourceId
 {
     public static unsafe void Release(ResourceId* e)
     {
-        Module1.wv(e);
+        Module1.releaseResourceId(e);
     }
 
     private long m_startAlias;

@@ -5,12 +5,12 @@ internal unsafe struct TransactionIdentity
 {
     public static unsafe void CopyFrom(TransactionIdentity* e, TransactionIdentity* p)
     {
-        Module1.abv(e, p);
+        Module1.copyTransactionIdentity(e, p);
     }
 
     public static unsafe void Release(TransactionIdentity* e)
     {
-        Module1.abu(e);
+        Module1.releaseTransactionIdentity(e);
     }
 
     private long M_strName;

@@ -10,15 +10,15 @@ internal static unsafe class Module1
     /// <summary>
     /// Byte that says the dialog bars need a new layout.
     /// </summary>
-    internal static readonly sbyte* nw = alloc<sbyte>();
+    internal static readonly sbyte* dialogBarLayoutDirty = alloc<sbyte>();
     /// <summary>
     /// Byte that says the ribbon needs a new layout.
     /// </summary>
-    internal static readonly sbyte* oc = alloc<sbyte>();
+    internal static readonly sbyte* ribbonLayoutDirty = alloc<sbyte>();
     /// <summary>
-    /// Slot of the cached product; null until abf makes it.
+    /// Slot of the cached product; null until createProduct makes it.
     /// </summary>
-    internal static readonly ManageProduct** nz = (ManageProduct**)alloc<IntPtr>();
+    internal static readonly ManageProduct** cachedProduct = (ManageProduct**)alloc<IntPtr>();
 
     static bool m_bContentSearchAvailable;
     static bool m_bInHouseAllowed;
@@ -60,7 +60,7 @@ internal static unsafe class Module1
     /// </summary>
     internal static bool ActivateCtOnSelection
     {
-        get { return aew(m_pOptions); }
+        get { return getActivateCtOnSelection(m_pOptions); }
         set { *(bool*)m_pOptions = value; }
     }
 
@@ -140,51 +140,51 @@ internal static unsafe class Module1
         return pBar;
     }
 
-    internal static void sk(AString* e, AString* p) { *e = *p; }
-    internal static void wd(AString* e) { *e = default(AString); }
-    internal static void wp(ATL.OpaqueRef* e, ATL.OpaqueRef* p) { *e = *p; }
-    internal static void wt(ATL.OpaqueRef* e) { *e = default(ATL.OpaqueRef); }
-    internal static void acg(CGXRange* e, CGXRange* p) { *e = *p; }
-    internal static void abv(TransactionIdentity* e, TransactionIdentity* p) { *e = *p; }
-    internal static void abu(TransactionIdentity* e) { *e = default(TransactionIdentity); }
-    internal static void wv(ResourceId* e) { *e = default(ResourceId); }
+    internal static void copyAString(AString* e, AString* p) { *e = *p; }
+    internal static void releaseAString(AString* e) { *e = default(AString); }
+    internal static void copyOpaqueRef(ATL.OpaqueRef* e, ATL.OpaqueRef* p) { *e = *p; }
+    internal static void releaseOpaqueRef(ATL.OpaqueRef* e) { *e = default(ATL.OpaqueRef); }
+    internal static void copyCGXRange(CGXRange* e, CGXRange* p) { *e = *p; }
+    internal static void copyTransactionIdentity(TransactionIdentity* e, TransactionIdentity* p) { *e = *p; }
+    internal static void releaseTransactionIdentity(TransactionIdentity* e) { *e = default(TransactionIdentity); }
+    internal static void releaseResourceId(ResourceId* e) { *e = default(ResourceId); }
 
     /// <summary>
     /// Whether content search is available.
     /// </summary>
-    internal static bool yj() { return m_bContentSearchAvailable; }
+    internal static bool isContentSearchAvailable() { return m_bContentSearchAvailable; }
 
     /// <summary>
     /// Whether in-house functions are allowed.
     /// </summary>
-    internal static bool yx() { return m_bInHouseAllowed; }
+    internal static bool isInHouseAllowed() { return m_bInHouseAllowed; }
 
     internal static IntPtr getOptions() { return m_pOptions; }
 
     /// <summary>
     /// The options' flag "activate contextual tab on selection".
     /// </summary>
-    internal static bool aew(IntPtr options) { return *(bool*)options; }
+    internal static bool getActivateCtOnSelection(IntPtr options) { return *(bool*)options; }
 
     internal static ADocument* revitGetADocument() { return m_pActiveDocument; }
 
     /// <summary>
     /// The document's design option manager, or null.
     /// </summary>
-    internal static void* xa(ADocument* pDoc, AppInfoType type) { return pDoc->m_pDesignOptionMgr; }
+    internal static void* getAppInfo(ADocument* pDoc, AppInfoType type) { return pDoc->m_pDesignOptionMgr; }
 
-    internal static CRuntimeClass* zc() { return m_pDesignOptionMgrClass; }
-    internal static CRuntimeClass* wy(CRuntimeClass* pClass) { return pClass; }
+    internal static CRuntimeClass* getDesignOptionMgrClass() { return m_pDesignOptionMgrClass; }
+    internal static CRuntimeClass* resolveRuntimeClass(CRuntimeClass* pClass) { return pClass; }
 
     /// <summary>
     /// Nonzero when the object is of that runtime class.
     /// </summary>
-    internal static int wz(CObject* pObj, CRuntimeClass* pClass) { return pObj->m_pClass == pClass ? 1 : 0; }
+    internal static int isKindOf(CObject* pObj, CRuntimeClass* pClass) { return pObj->m_pClass == pClass ? 1 : 0; }
 
     /// <summary>
     /// The manager leaves option edit mode.
     /// </summary>
-    internal static void zf(DesignOptionMgr* pMgr) { pMgr->m_bEditMode = false; }
+    internal static void finishOptionEdit(DesignOptionMgr* pMgr) { pMgr->m_bEditMode = false; }
 
     /// <summary>
     /// The dialog bar registered under that name, or null.
@@ -195,7 +195,7 @@ internal static unsafe class Module1
         return m_dialogBars.TryGetValue(name, out pBar) ? (ADialogBarWrapper*)pBar : null;
     }
 
-    internal static void zn(ADialogBar* pBar, bool bForceResize)
+    internal static void resizeDialogBar(ADialogBar* pBar, bool bForceResize)
     {
         pBar->m_nResizeCount++;
         pBar->m_bLastForceResize = bForceResize;
@@ -204,16 +204,16 @@ internal static unsafe class Module1
     /// <summary>
     /// Makes the product and caches it.
     /// </summary>
-    internal static ManageProduct* abf()
+    internal static ManageProduct* createProduct()
     {
-        *nz = alloc<ManageProduct>();
-        return *nz;
+        *cachedProduct = alloc<ManageProduct>();
+        return *cachedProduct;
     }
 
     /// <summary>
     /// The product's icon handle: a blank placeholder, as there is no art.
     /// </summary>
-    internal static void* abc(ManageProduct* pProduct)
+    internal static void* getProductIcon(ManageProduct* pProduct)
     {
         if (pProduct->m_hIcon == null)
         {
@@ -228,7 +228,7 @@ internal static unsafe class Module1
     /// <summary>
     /// Journals the app button's menu opening or closing.
     /// </summary>
-    internal static void abi(bool menuOpening)
+    internal static void journalAppButton(bool menuOpening)
     {
         m_journal.Add("AppButton " + (menuOpening ? "opening" : "closing"));
     }
@@ -238,12 +238,12 @@ internal static unsafe class Module1
     /// <summary>
     /// The active table grid section (index -1), or null.
     /// </summary>
-    internal static ATableGridSection* acm(int index) { return m_pActiveTableGridSection; }
+    internal static ATableGridSection* getTableGridSection(int index) { return m_pActiveTableGridSection; }
 
     /// <summary>
     /// Refreshes the section's parameter UI.
     /// </summary>
-    internal static void aca(WindowBlock168* pSection) { pSection->m_nParamUIRefreshCount++; }
+    internal static void refreshParamUI(WindowBlock168* pSection) { pSection->m_nParamUIRefreshCount++; }
 
     internal static void onWorkSetOptionSelChange(Int32 partitionId) { m_activeWorksetId = partitionId; }
 

@@ -1,6 +1,6 @@
 // Stand-in for the CAD program's native core, which is not rebuilt here: the native types that the
 // services hold pointers to, with only the fields that the stand-in's own members read or write.
-// Each host object starts with a pointer to its runtime class, as Module1.wz expects.
+// Each host object starts with a pointer to its runtime class, as Module1.isKindOf expects.
 
 /// <summary>
 /// Runtime class of a host object; only its address is compared.

@@ -31,7 +31,7 @@ namespace HostExample
             Console.WriteLine("onFinishOptionEdit: option edit mode now {0}", pDoc->m_pDesignOptionMgr->m_bEditMode);
             DialogBarService.resizeDBar(new List<String> { "Properties", "Unknown" }, true);
             Console.WriteLine("resizeDBar: Properties resized {0} time(s), force {1}, layout byte {2}",
-                pProperties->m_dialogBar.m_nResizeCount, pProperties->m_dialogBar.m_bLastForceResize, *Module1.nw);
+                pProperties->m_dialogBar.m_nResizeCount, pProperties->m_dialogBar.m_bLastForceResize, *Module1.dialogBarLayoutDirty);
             ExternalCommandHelper.onJournalPlayback("a:CmdOne");
             ExternalCommandHelper.onJournalPlayback("b:CmdTwo");
             Console.WriteLine("onJournalPlayback: commands run: {0}", String.Join(", ", Module1.ExecutedCommands));
@@ -43,7 +43,7 @@ namespace HostExample
             PanelScheduleParamService.changeParamCategory(3);
             Console.WriteLine("changeParamCategory: section refreshed {0} time(s)", pSection->m_window.m_nParamUIRefreshCount);
             RibbonControlService.updateLayout();
-            Console.WriteLine("updateLayout: ribbon layout byte {0}", *Module1.oc);
+            Console.WriteLine("updateLayout: ribbon layout byte {0}", *Module1.ribbonLayoutDirty);
             ShortcutService.preRecomputeRibbonShortcuts();
             ShortcutService.preRecomputeQATShortcuts();
             ShortcutService.preRecomputeAppMenuShortcuts();

@@ -7,12 +7,12 @@ namespace ATL
     {
         public static unsafe void CopyFrom(OpaqueRef* e, OpaqueRef* p)
         {
-            Module1.wp(e, p);
+            Module1.copyOpaqueRef(e, p);
         }
 
         public static unsafe void Release(OpaqueRef* e)
         {
-            Module1.wt(e);
+            Module1.releaseOpaqueRef(e);
         }
 
         private long m_ptr;

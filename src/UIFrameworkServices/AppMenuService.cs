@@ -8,7 +8,7 @@ namespace UIFrameworkServices
         public static bool isContentSearchSupported()
         {
             bool bDCSAvailable = false;
-            bDCSAvailable =  Module1.yj();
+            bDCSAvailable =  Module1.isContentSearchAvailable();
             return bDCSAvailable;
         }
     }

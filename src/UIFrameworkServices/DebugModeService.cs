@@ -7,7 +7,7 @@ namespace UIFrameworkServices
         {
 	      bool bIsInHouse = false;
 	      // Answer comes from the native core each call.
-	      bIsInHouse =  Module1.yx();
+	      bIsInHouse =  Module1.isInHouseAllowed();
             return bIsInHouse;
         }
     }

@@ -11,15 +11,15 @@ namespace UIFrameworkServices
             ADocument* pDoc = Module1.revitGetADocument();
             if (pDoc != null)
             {
-                AObject* pObj = (AObject*)Module1.xa(pDoc, AppInfoType.DesignOptionManager);
+                AObject* pObj = (AObject*)Module1.getAppInfo(pDoc, AppInfoType.DesignOptionManager);
                 if (pObj != null)
                 {
-                    CRuntimeClass* pClass = Module1.wy(Module1.zc());
+                    CRuntimeClass* pClass = Module1.resolveRuntimeClass(Module1.getDesignOptionMgrClass());
                     // Runtime type check so the cast below is only made on a matching object.
-                    if (Module1.wz((CObject*)pObj, pClass) != 0)
+                    if (Module1.isKindOf((CObject*)pObj, pClass) != 0)
                     {
                         DesignOptionMgr* pObject = (DesignOptionMgr*)pObj;
-                        Module1.zf(pObject);
+                        Module1.finishOptionEdit(pObject);
                     }
                 }
             }

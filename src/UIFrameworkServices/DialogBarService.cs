@@ -15,8 +15,8 @@ namespace UIFrameworkServices
                 pDialogBarAdapter = findDialogBar(strDialogBar);
                 if (pDialogBarAdapter != null)
                 {
-                    Module1.zn((ADialogBar*)pDialogBarAdapter, bForceResize);
-                    *(sbyte*)Module1.nw = 1;
+                    Module1.resizeDialogBar((ADialogBar*)pDialogBarAdapter, bForceResize);
+                    *(sbyte*)Module1.dialogBarLayoutDirty = 1;
                 }
 
             }

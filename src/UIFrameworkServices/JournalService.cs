@@ -9,7 +9,7 @@ namespace UIFrameworkServices
         /// </summary>
         public static void outputAppButton(bool menuOpening)
         {
-            Module1.abi(menuOpening);
+            Module1.journalAppButton(menuOpening);
         }
     }
 }

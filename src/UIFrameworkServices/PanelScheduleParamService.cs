@@ -14,12 +14,12 @@ namespace UIFrameworkServices
 
             // Only refreshes when a table grid section is active; the category is stored either
             // way.
-            ATableGridSection* atableSection = Module1.acm(-1);
+            ATableGridSection* atableSection = Module1.getTableGridSection(-1);
             if (atableSection != null)
             {
                 //this function will:
                 //1. update parameter UI using parameter data filtered by categoryId
-                Module1.aca((WindowBlock168*)atableSection);
+                Module1.refreshParamUI((WindowBlock168*)atableSection);
             }
             // don't call PSE's activate function to update parameter UI,
             // because maybe at the time parameter UI should use selection data not filtered by categoryId

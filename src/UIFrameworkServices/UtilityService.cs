@@ -5,14 +5,14 @@ namespace UIFrameworkServices
         public static bool isContentSearchSupported()
         {
             bool bDCSAvailable = false;
-            bDCSAvailable = Module1.yj();
+            bDCSAvailable = Module1.isContentSearchAvailable();
             return bDCSAvailable;
         }
 
         public static bool activateCtOnSelection()
         {
             // Reads a native option flag into a managed bool.
-            return Module1.aew(Module1.getOptions()) ? true : false;
+            return Module1.getActivateCtOnSelection(Module1.getOptions()) ? true : false;
         }
     }
 }

@@ -52,15 +52,15 @@ namespace UIFrameworkServices.Tests
         public void ResizeDBarResizesKnownBarsAndSetsTheLayoutByteOnlyThen()
         {
             ADialogBarWrapper* pBar = Module1.registerDialogBar("Properties");
-            *Module1.nw = 0;
+            *Module1.dialogBarLayoutDirty = 0;
             DialogBarService.resizeDBar(new List<String> { "Properties", "Unknown" }, true);
             Assert.Equal(1, pBar->m_dialogBar.m_nResizeCount);
             Assert.True(pBar->m_dialogBar.m_bLastForceResize);
-            Assert.Equal(1, *Module1.nw);
+            Assert.Equal(1, *Module1.dialogBarLayoutDirty);
 
-            *Module1.nw = 0;
+            *Module1.dialogBarLayoutDirty = 0;
             DialogBarService.resizeDBar(new List<String> { "Unknown" }, false);
-            Assert.Equal(0, *Module1.nw);
+            Assert.Equal(0, *Module1.dialogBarLayoutDirty);
             Assert.Equal(1, pBar->m_dialogBar.m_nResizeCount);
         }
 
@@ -78,13 +78,13 @@ namespace UIFrameworkServices.Tests
         [Fact]
         public void ProductIconComesFromTheProductMadeOnceAndCached()
         {
-            *Module1.nz = null;
+            *Module1.cachedProduct = null;
             Icon first = InfoCenterService.ProductIcon;
-            ManageProduct* pProduct = *Module1.nz;
+            ManageProduct* pProduct = *Module1.cachedProduct;
             Assert.True(pProduct != null);
 
             Icon second = InfoCenterService.ProductIcon;
-            Assert.True(*Module1.nz == pProduct);
+            Assert.True(*Module1.cachedProduct == pProduct);
             Assert.Equal(new IntPtr(pProduct->m_hIcon), second.Handle);
             Assert.Equal(first.Size, second.Size);
         }
@@ -116,9 +116,9 @@ namespace UIFrameworkServices.Tests
         [Fact]
         public void UpdateLayoutSetsTheRibbonLayoutByte()
         {
-            *Module1.oc = 0;
+            *Module1.ribbonLayoutDirty = 0;
             RibbonControlService.updateLayout();
-            Assert.Equal(1, *Module1.oc);
+            Assert.Equal(1, *Module1.ribbonLayoutDirty);
         }
 
         [Fact]
