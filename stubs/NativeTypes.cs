@@ -84,10 +84,6 @@ internal unsafe struct ManageProduct
     internal void* m_hIcon;
 }
 
-internal struct IAtlErrCustom
-{
-}
-
 /// <summary>
 /// The UI parts whose keyboard shortcuts the shortcut manager computes.
 /// </summary>

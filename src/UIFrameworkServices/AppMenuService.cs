@@ -7,9 +7,7 @@ namespace UIFrameworkServices
         /// </summary>
         public static bool isContentSearchSupported()
         {
-            bool bDCSAvailable = false;
-            bDCSAvailable =  Module1.isContentSearchAvailable();
-            return bDCSAvailable;
+            return Module1.isContentSearchAvailable();
         }
     }
 }

@@ -8,11 +8,6 @@ namespace UIFrameworkServices
         /// </summary>
         public static bool CancelHasOccured(IntPtr scopeInstance)
         {
-            unsafe
-            {
-                IAtlErrCustom* pIAtlErrCustom = (IAtlErrCustom*)(void*)scopeInstance; ;
-
-            }
             return false;
         }
 

@@ -5,10 +5,8 @@ namespace UIFrameworkServices
         //check if allow in house functions (function list cmd and performance monitor cmd)
         public static bool allowInHouseFunctions()
         {
-	      bool bIsInHouse = false;
-	      // Answer comes from the native core each call.
-	      bIsInHouse =  Module1.isInHouseAllowed();
-            return bIsInHouse;
+            // Answer comes from the native core each call.
+            return Module1.isInHouseAllowed();
         }
     }
 }

@@ -16,7 +16,7 @@ namespace UIFrameworkServices
                 if (pDialogBarAdapter != null)
                 {
                     Module1.resizeDialogBar((ADialogBar*)pDialogBarAdapter, bForceResize);
-                    *(sbyte*)Module1.dialogBarLayoutDirty = 1;
+                    *Module1.dialogBarLayoutDirty = 1;
                 }
 
             }

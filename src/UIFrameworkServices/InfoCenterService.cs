@@ -11,15 +11,15 @@ namespace UIFrameworkServices
             {
                 ManageProduct* pProduct;
                 // Uses the cached product object when set, otherwise obtains one natively.
-                if (*(long*)Module1.cachedProduct != 0L)
+                if (*Module1.cachedProduct != null)
                 {
-                    pProduct = *(ManageProduct**)Module1.cachedProduct;
+                    pProduct = *Module1.cachedProduct;
                 }
                 else
                 {
                     pProduct = Module1.createProduct();
                 }
-                System.IntPtr iconPtr = new System.IntPtr(Module1.getProductIcon(pProduct));
+                IntPtr iconPtr = new IntPtr(Module1.getProductIcon(pProduct));
                 // The icon wraps the native handle rather than owning a copy.
                 return System.Drawing.Icon.FromHandle(iconPtr);
             }

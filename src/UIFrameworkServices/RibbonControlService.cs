@@ -10,7 +10,7 @@ namespace UIFrameworkServices
         /// </summary>
         public static unsafe void updateLayout()
         {
-            *(sbyte*)Module1.ribbonLayoutDirty = 1;
+            *Module1.ribbonLayoutDirty = 1;
         }
     }
 }

@@ -4,15 +4,13 @@ namespace UIFrameworkServices
     {
         public static bool isContentSearchSupported()
         {
-            bool bDCSAvailable = false;
-            bDCSAvailable = Module1.isContentSearchAvailable();
-            return bDCSAvailable;
+            return Module1.isContentSearchAvailable();
         }
 
         public static bool activateCtOnSelection()
         {
             // Reads a native option flag into a managed bool.
-            return Module1.getActivateCtOnSelection(Module1.getOptions()) ? true : false;
+            return Module1.getActivateCtOnSelection(Module1.getOptions());
         }
     }
 }
