@@ -1,5 +1,3 @@
-using UIFrameworkServices;
-
 namespace UIFrameworkServices
 {
     /// <summary>

@@ -1,11 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Interop;
-using System.Windows.Controls;
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
-using System.Windows.Automation;
-
 
 namespace UIFrameworkServices
 {

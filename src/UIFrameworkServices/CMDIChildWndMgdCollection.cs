@@ -1,10 +1,4 @@
 using System.Collections.Generic;
-using System.Windows;
-using System.Windows.Interop;
-using System.Windows.Controls;
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
-using System.Windows.Automation;
 
 namespace UIFrameworkServices
 {

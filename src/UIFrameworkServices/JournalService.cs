@@ -1,5 +1,3 @@
-using System.Windows;
-
 namespace UIFrameworkServices
 {
     public class JournalService

@@ -1,9 +1,4 @@
 using System;
-using System.Windows;
-using System.Windows.Automation.Peers;
-using System.Windows.Automation.Provider;
-using System.Windows.Automation;
-using System.Windows.Controls;
 
 namespace UIFrameworkServices
 {
