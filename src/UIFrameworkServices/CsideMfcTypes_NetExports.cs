@@ -24,7 +24,7 @@ public enum ProdId
 /// The explicit values are kept in the shown numbering, so casting any of these to or from an int
 /// returns the same number that was written for it.
 /// </summary>
-public enum TDResult // Size=4
+public enum TDResult
 {
     CustomButton9 = 1009,
     CustomButton8 = 1008,
